@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using System.Text.Json;
 using Elladex.Common.Dairy.Plan;
 using Elladex.DairyAnalyst.Shared.Analytics;
 using Elladex.DairyAnalyst.Shared.ProductionEfficiencyInfoResponse;
@@ -55,12 +54,12 @@ namespace Elladex.DairyAnalyst.Shared.Tests
         [Fact]
         public void CostsAnalysisReadsBackInTheOtherSerializer()
         {
-            CostsTypeAnalysisInfoResponse Row(decimal plan, decimal fact) => new CostsTypeAnalysisInfoResponse
-            { Unit = "rub", PlanValue = plan, FactValue = fact, PersentOfCompletion = 100 * fact / plan };
+            CostsTypeAnalysisInfoResponse Row(decimal plan, decimal fact, decimal completion) => new CostsTypeAnalysisInfoResponse
+            { Unit = "rub", PlanValue = plan, FactValue = fact, PersentOfCompletion = completion };
             AssertReadsBackInOther(new CostsAnalysisResponse
             {
-                DirectCosts = Row(300.5m, 290.5m), WageFund = Row(120.5m, 130.5m),
-                ClauseTwo = Row(10.5m, 12.5m), TotalCosts = Row(431.5m, 433.5m)
+                DirectCosts = Row(300.5m, 290.5m, 96.67m), WageFund = Row(120.5m, 130.5m, 108.3m),
+                ClauseTwo = Row(10.5m, 12.5m, 119.05m), TotalCosts = Row(431.5m, 433.5m, 100.46m)
             });
         }
 
